@@ -2,7 +2,6 @@ using Kodak.RISr2.Datastore.WebReference;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using static Qualerex.MassScheduling.Common.ExtensionSiteNames;
 
 namespace Qualerex.MassScheduling.Common
 {
